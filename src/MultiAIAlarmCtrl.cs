@@ -105,7 +105,7 @@ namespace LANNOTRA
             // alarm settings but cannot send them.
             if (gIO.module.ru87K == true && gIO.module.autoConfig == true)
             {
-                for (int i = AICh; i < 8; ++i)
+                for (int i = 0; i < AICh; ++i)
                 {
                     lbAlarm[i].Enabled = false;
                     cboHiAlarm[i].Enabled = false;
