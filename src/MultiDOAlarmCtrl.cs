@@ -38,14 +38,19 @@ namespace LANNOTRA
 
             for (int i = 0; i < hiAlarm.Length; ++i)
             {
-                if (hiAlarm[i].alarmMode != "D" && hiAlarm[i].alarmDOCh >= 0 && hiAlarm[i].alarmDOCh < map.Length)
-                    map[hiAlarm[i].alarmDOCh].Add("AI" + i.ToString() + " Hi");
-                if (loAlarm[i].alarmMode != "D" && loAlarm[i].alarmDOCh >= 0 && loAlarm[i].alarmDOCh < map.Length)
-                    map[loAlarm[i].alarmDOCh].Add("AI" + i.ToString() + " Lo");
+                AddToMap(map, hiAlarm[i], "AI" + i.ToString() + " Hi");
+                AddToMap(map, loAlarm[i], "AI" + i.ToString() + " Lo");
             }
 
             for (int i = 0; i < lbDOAlarm.Length; ++i)
                 lbDOAlarm[i].Text = "DO" + i.ToString() + ": " + string.Join(", ", map[i]);
+        }
+
+        /// <summary> An enabled alarm on a DO channel the module has is listed under that channel </summary>
+        private static void AddToMap(List<string>[] map, AI_AlarmStruc alarm, string name)
+        {
+            if (alarm.alarmMode != "D" && alarm.alarmDOCh >= 0 && alarm.alarmDOCh < map.Length)
+                map[alarm.alarmDOCh].Add(name);
         }
     }
 }
