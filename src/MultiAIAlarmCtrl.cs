@@ -195,7 +195,7 @@ namespace LANNOTRA
         /// <summary> AIAlarm 設定命令下達 </summary>
         private short UpdateAIAlarm()
         {
-            string[] EnDis = { "Low_Alarm", "High_Alarm" };
+            string[] alarmName = { "Low_Alarm", "High_Alarm" };
             // Each command overwrites errCode, so only the result of the last command sent is
             // returned.
             short errCode = 0;
@@ -207,12 +207,12 @@ namespace LANNOTRA
                 // sent.
                 if (loAlarmStruct[i].alarmMode == "D")
                 {
-                    CmdDebug prompt = new CmdDebug("DisableAI_" + EnDis[0]);
+                    CmdDebug prompt = new CmdDebug("DisableAI_" + alarmName[0]);
                     errCode = AIProtocol.DisableAI_Alarm(gIO, ref prompt, 0, i);
                 }
                 else
                 {
-                    CmdDebug prompt = new CmdDebug("EnableAI_" + EnDis[0]);
+                    CmdDebug prompt = new CmdDebug("EnableAI_" + alarmName[0]);
 
                     #region 判斷是否為 new protocol
                     /* 如果為 new protocol ，每一通道的 Limit Value 需下達一乘數比例值；乘數表 :  gMEnginSize[] */
@@ -233,12 +233,12 @@ namespace LANNOTRA
 
                 if (hiAlarmStruct[i].alarmMode == "D")
                 {
-                    CmdDebug prompt = new CmdDebug("DisableAI_" + EnDis[1]);
+                    CmdDebug prompt = new CmdDebug("DisableAI_" + alarmName[1]);
                     errCode = AIProtocol.DisableAI_Alarm(gIO, ref prompt, (short)1, i);
                 }
                 else
                 {
-                    CmdDebug prompt = new CmdDebug("EnableAI_" + EnDis[1]);
+                    CmdDebug prompt = new CmdDebug("EnableAI_" + alarmName[1]);
 
                     #region 判斷是否為 new protocol
                     /* 如果為 new protocol ，每一通道的 Limit Value 需下達一乘數比例值；乘數表 :  gMEnginSize[] */
@@ -278,10 +278,10 @@ namespace LANNOTRA
             short i = 0;
             // The device mode code indexes this table, so codes 0, 1 and 2 give D, M and L, in the
             // same order as the combo items.
-            string[] EnDis = { "D", "M", "L" };
+            string[] mode = { "D", "M", "L" };
             CmdDebug prompt = new CmdDebug("DILoLatch");
-            float dummy = 0;
-            short dummy1 = 0, dummy2 = -1;
+            float limit = 0;
+            short modeCode = 0, doCh = -1;
 
             #region Read Hi value
             i = 0;
@@ -290,23 +290,23 @@ namespace LANNOTRA
                 prompt = new CmdDebug("AI_Hi_Alarm_Ch_" + i.ToString());
                 // Argument 1 selects the high alarm and 0 the low alarm, matching the codes used
                 // by UpdateAIAlarm.
-                errCode = AIProtocol.GetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 1, i, ref dummy, ref dummy1, ref dummy2);
+                errCode = AIProtocol.GetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 1, i, ref limit, ref modeCode, ref doCh);
 
-                hiAlarmStruct[i].alarmMode = EnDis[dummy1];
+                hiAlarmStruct[i].alarmMode = mode[modeCode];
 
                 #region 判斷是否為 new protocol
                 /* 如果為 new protocol ，每一通道的 Limit Value 需除以一乘數比例值；乘數表 :  gMEnginSize[] */
                 if (gIO.useProtocol > 0)
                 {
-                    hiAlarmStruct[i].alarmLimit = dummy / Var.gMEnginSize[useChTypeCode[i]];
+                    hiAlarmStruct[i].alarmLimit = limit / Var.gMEnginSize[useChTypeCode[i]];
                 }
                 else  /* 如果不為 new protocol ，Limit Value 照Device原始值 */
                 {
-                    hiAlarmStruct[i].alarmLimit = dummy;
+                    hiAlarmStruct[i].alarmLimit = limit;
                 }
                 #endregion
 
-                hiAlarmStruct[i].alarmDOCh = dummy2;
+                hiAlarmStruct[i].alarmDOCh = doCh;
             }
             #endregion
 
@@ -315,23 +315,23 @@ namespace LANNOTRA
             for (; i < AICh; ++i)
             {
                 prompt = new CmdDebug("AI_Lo_Alarm_Ch_" + i.ToString());
-                errCode = AIProtocol.GetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, i, ref dummy, ref dummy1, ref dummy2);
+                errCode = AIProtocol.GetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, i, ref limit, ref modeCode, ref doCh);
 
-                loAlarmStruct[i].alarmMode = EnDis[dummy1];
+                loAlarmStruct[i].alarmMode = mode[modeCode];
 
                 #region 判斷是否為 new protocol
                 /* 如果為 new protocol ，每一通道的 Limit Value 需除以一乘數比例值；乘數表 :  gMEnginSize[] */
                 if (gIO.useProtocol > 0)
                 {
-                    loAlarmStruct[i].alarmLimit = dummy / Var.gMEnginSize[useChTypeCode[i]];
+                    loAlarmStruct[i].alarmLimit = limit / Var.gMEnginSize[useChTypeCode[i]];
                 }
                 else  /* 如果不為 new protocol ，Limit Value 照Device原始值 */
                 {
-                    loAlarmStruct[i].alarmLimit = dummy;
+                    loAlarmStruct[i].alarmLimit = limit;
                 }
                 #endregion
 
-                loAlarmStruct[i].alarmDOCh = dummy2;
+                loAlarmStruct[i].alarmDOCh = doCh;
             }
             #endregion
 
