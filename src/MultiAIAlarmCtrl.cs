@@ -34,7 +34,7 @@ namespace LANNOTRA
             Assembly fileAssn = Assembly.GetExecutingAssembly();
             AssemblyName assn = fileAssn.GetName();
             assemName = assn.Name;
-            assemVer = (assn.Version).ToString();
+            assemVer = assn.Version.ToString();
             protoVer = Protocol.GetVersion();
             #endregion
 
@@ -222,11 +222,11 @@ namespace LANNOTRA
                         // channel's type code before sending, and GetAlarmConfig divides by the
                         // same entry on read-back. If the entry were 1000, a limit of 2.5 would go
                         // out as 2500 and come back as 2.5.
-                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, loAlarmStruct[i].alarmLimit * Var.gMEnginSize[useChTypeCode[i]], i, loAlarmStruct[i].alarmMode, loAlarmStruct[i].alarmDOCh, (short)useChTypeCode[i]);
+                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, loAlarmStruct[i].alarmLimit * Var.gMEnginSize[useChTypeCode[i]], i, loAlarmStruct[i].alarmMode, loAlarmStruct[i].alarmDOCh, useChTypeCode[i]);
                     }
                     else  /* 如果不為 new protocol ，Limit Value 照Device原始值下達 */
                     {
-                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, loAlarmStruct[i].alarmLimit, i, loAlarmStruct[i].alarmMode, loAlarmStruct[i].alarmDOCh, (short)useChTypeCode[i]);
+                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, loAlarmStruct[i].alarmLimit, i, loAlarmStruct[i].alarmMode, loAlarmStruct[i].alarmDOCh, useChTypeCode[i]);
                     }
                     #endregion
                 }
@@ -234,7 +234,7 @@ namespace LANNOTRA
                 if (hiAlarmStruct[i].alarmMode == "D")
                 {
                     CmdDebug prompt = new CmdDebug("DisableAI_" + alarmName[1]);
-                    errCode = AIProtocol.DisableAI_Alarm(gIO, ref prompt, (short)1, i);
+                    errCode = AIProtocol.DisableAI_Alarm(gIO, ref prompt, 1, i);
                 }
                 else
                 {
@@ -244,11 +244,11 @@ namespace LANNOTRA
                     /* 如果為 new protocol ，每一通道的 Limit Value 需下達一乘數比例值；乘數表 :  gMEnginSize[] */
                     if (gIO.useProtocol > 0)
                     {
-                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 1, hiAlarmStruct[i].alarmLimit * Var.gMEnginSize[useChTypeCode[i]], i, hiAlarmStruct[i].alarmMode, hiAlarmStruct[i].alarmDOCh, (short)useChTypeCode[i]);
+                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 1, hiAlarmStruct[i].alarmLimit * Var.gMEnginSize[useChTypeCode[i]], i, hiAlarmStruct[i].alarmMode, hiAlarmStruct[i].alarmDOCh, useChTypeCode[i]);
                     }
                     else  /* 如果不為 new protocol ，Limit Value 照Device原始值下達 */
                     {
-                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 1, hiAlarmStruct[i].alarmLimit, i, hiAlarmStruct[i].alarmMode, hiAlarmStruct[i].alarmDOCh, (short)useChTypeCode[i]);
+                        errCode = AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 1, hiAlarmStruct[i].alarmLimit, i, hiAlarmStruct[i].alarmMode, hiAlarmStruct[i].alarmDOCh, useChTypeCode[i]);
                     }
                     #endregion
                 }
