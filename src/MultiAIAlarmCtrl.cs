@@ -275,7 +275,6 @@ namespace LANNOTRA
         private short GetAlarmConfig()
         {
             short errCode = 0;
-            short i = 0;
             // The device mode code indexes this table, so codes 0, 1 and 2 give D, M and L, in the
             // same order as the combo items.
             string[] mode = { "D", "M", "L" };
@@ -284,8 +283,7 @@ namespace LANNOTRA
             short modeCode = 0, doCh = -1;
 
             #region Read Hi value
-            i = 0;
-            for (; i < AICh; ++i)
+            for (short i = 0; i < AICh; ++i)
             {
                 prompt = new CmdDebug("AI_Hi_Alarm_Ch_" + i.ToString());
                 // Argument 1 selects the high alarm and 0 the low alarm, matching the codes used
@@ -311,8 +309,7 @@ namespace LANNOTRA
             #endregion
 
             #region Read Lo value
-            i = 0;
-            for (; i < AICh; ++i)
+            for (short i = 0; i < AICh; ++i)
             {
                 prompt = new CmdDebug("AI_Lo_Alarm_Ch_" + i.ToString());
                 errCode = AIProtocol.GetMultiAI_ChAlarmSetting_HiLo(gIO, ref prompt, 0, i, ref limit, ref modeCode, ref doCh);
